@@ -14,7 +14,6 @@ using System.Xml.Schema;
 using System.Resources;
 using WindowsApplication1;
 using System.Reflection;
-using TornevoAccessFontConvert;
 
 namespace WindowsApplication1
 {

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Diagnostics;
 using mshtml;
 using System.Windows;
-using QuranTafseer.Properties;
 using System.Security.Permissions;
 namespace WindowsApplication1
 {
