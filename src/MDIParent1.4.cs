@@ -533,6 +533,7 @@ namespace WindowsApplication1
 
         private void fixedAyaToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FixedAyaToolStripMenuItemClick();
         }
 
         private bool GetViewMode()
