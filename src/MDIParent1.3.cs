@@ -186,6 +186,48 @@ namespace WindowsApplication1
             catch
             { }
         }
+        /// <summary>
+        /// The answer block of one bookmark folder: its entries as LoadBMTreeView1 writes the
+        /// Favorites, then a link that deletes the whole folder (an empty aya, see
+        /// ShowDeleteDialog). initShowHideDivs slides the first DIV inside the block.
+        /// </summary>
+        private string BMShow(string sFolder)
+        {
+            string sHTML = " <div class='dhtmlgoodies_answer'><div>";
+            string sTemp;
+            DataSet dsBM = GetDS("SELECT * FROM Bookmark where bmfolder=?", sFolder);
+            foreach (DataRow row in dsBM.Tables[0].Rows)
+            {
+                sHTML = sHTML + " <div class='text_line'></div>";
+                sTemp = "<font color='#FF0000'>" + row["SurahName"].ToString() + " - آیت " + row["Ayano"].ToString() + " - </Font>" + row["ayadesc"].ToString();
+                sHTML = sHTML + "<div class='Link' onclick=window.external.ShowBMDetail('" + row["SurahNo"].ToString() + "','" + row["Ayano"].ToString() + "');> <li>  " + sTemp + "</li></div>";
+                sHTML = sHTML + " <div class='BookmarkLink' onclick=window.external.ShowDeleteDialog('" + row["SurahNo"].ToString() + "','" + row["Ayano"].ToString() + "');> <img border='0' src='file:///" + System.Windows.Forms.Application.StartupPath + "/images/delete.ico' width='16' height='16' title='Delete'></div> ";
+            }
+            sHTML = sHTML + " <div class='text_line'></div>";
+            sHTML = sHTML + " <div class='BookmarkLink' onclick=window.external.ShowDeleteDialog('" + sFolder + "','');> <img border='0' src='file:///" + System.Windows.Forms.Application.StartupPath + "/images/delete.ico' width='16' height='16' title='Delete Folder'></div> ";
+            sHTML = sHTML + "</div></div>";
+            dsBM.Dispose();
+            return sHTML;
+        }
+        /// <summary>
+        /// Called from the bookmark page. Shows the aya in the viewer as a search result does,
+        /// with the length of its Arabic text counted as ShowQuickSearch counts it.
+        /// </summary>
+        public void ShowBMDetail(string sSurahNo, string sAyaNo)
+        {
+            try
+            {
+                string sField = "ArabicText";
+                if (cmbScript.Text == "Simple Text")
+                    sField = "ArabicSimple";
+                string sContent = GetFieldFromData("Select " + sField + " from data where suratno='" + EscapeQuotes(sSurahNo) + "' and ayatno='" + EscapeQuotes(sAyaNo) + "'", sField);
+                if (sField == "ArabicSimple" && sAyaNo == "001" && sSurahNo != "001" && sSurahNo != "009")
+                    sContent = sContent.Substring(38);
+                test(sSurahNo, sAyaNo, sContent.Length.ToString());
+            }
+            catch
+            { }
+        }
 
         private void LoadParaTreeView1()
         {

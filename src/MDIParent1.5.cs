@@ -913,6 +913,21 @@ namespace WindowsApplication1
             }
           
         }
+        private void TSKaseerEng()
+        {
+
+            if (chkIbneKaseerEng.Checked)
+            {
+                bTafseerIbnKasirEng = true;
+                DisableViewMode(true);
+            }
+            else
+            {
+                bTafseerIbnKasirEng = false;
+                DisableViewMode(false);
+            }
+
+        }
         /// <summary>
         /// Minimizing hides the form, and it is restored through the tray icon or its menu. The
         /// layout is still recomputed on every resize.

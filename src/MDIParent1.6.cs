@@ -275,6 +275,60 @@ namespace WindowsApplication1
             WBAbout.DocumentText = strRes;
             dt.Dispose();
         }
+        /// <summary>
+        /// Builds the subject index from dSSubjects: one sliding question per subject, and in its
+        /// answer block one link per reference. Rows of one subject stand together.
+        /// </summary>
+        private void LoadUsmaniSubjects()
+        {
+            string sHeading = "موضوعات القرآن";
+            string strRes = "<html  dir='rtl' lang='ur' xmlns='http://www.w3.org/1999/xhtml'> <head><script>";
+            strRes += GetScriptTextSliding();
+            strRes += "</script><style type='text/css'>";
+            strRes += GetClassTextSlidingSubjects();
+            strRes += ".Link{color:#0000FF; cursor:pointer; font-family:" + fontUrduText.Name + "; font-size:" + fontUrduText.Size + "pt;}";
+            strRes += "</style></head><body bgcolor='RGB(255,248,224)'> ";
+            string sSubject = "";
+            foreach (DataRow dr in dSSubjects.Tables[0].Rows)
+            {
+                // A new subject closes the answer block of the one before it.
+                if (dr["Subject"].ToString() != sSubject)
+                {
+                    if (sSubject != "")
+                        strRes += "</div></div>";
+                    sSubject = dr["Subject"].ToString();
+                    strRes += " <div class='dhtmlgoodies_question'>" + sSubject + "</div>";
+                    strRes += " <div class='dhtmlgoodies_answer'><div>";
+                }
+                strRes += AddLink(dr["SuratNo"].ToString(), dr["AyatNo"].ToString(), dr["Title"].ToString(), "");
+            }
+            if (sSubject != "")
+                strRes += "</div></div>";
+            strRes += "</body></html>";
+            lblSubject1.Text = sHeading;
+            WBSubjects.DocumentText = strRes;
+        }
+
+        /// <summary>
+        /// Shows the Tafseer-e-Ateeq text of one para from dSAteeq, each row in its own UrduTrans
+        /// div, and puts the para's title in lblAteeq1.
+        /// </summary>
+        private void LoadAteeqData(string sPara)
+        {
+            int iPara = Convert.ToInt32(sPara);
+            string strRes = "<html  dir='rtl' lang='ur' xmlns='http://www.w3.org/1999/xhtml'> <head>";
+            strRes += "<style type='text/css'>.UrduTrans{text-align:right; font-family:" + fontTafseerText.Name + "; font-style:normal; font-size:" + fontTafseerText.Size + "pt; margin-bottom:2px;}</style></head>";
+            strRes += "<body bgcolor='RGB(255,248,224)'> ";
+            string sTitle = "";
+            foreach (DataRow dr in dSAteeq.Tables[0].Select("ParaNo='" + iPara + "'"))
+            {
+                sTitle = dr["Title"].ToString();
+                strRes += "<div class='UrduTrans'>" + AddParaInText(dr["TextData"].ToString()) + "</div>";
+            }
+            strRes += "</body></html>";
+            lblAteeq1.Text = sTitle;
+            wbAteeq.DocumentText = strRes;
+        }
         private void maulanaJunagarhiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowAboutHtml(10);            
