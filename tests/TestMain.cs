@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Xml;
+
+namespace QuranTafseer.Tests
+{
+    // Hands this exe to NUnit's console runner in its own process and thread, so that
+    // Application.StartupPath is this folder and the forms live on the main thread.
+    static class TestMain
+    {
+        [STAThread]
+        static int Main(string[] args)
+        {
+            string sSelf = Assembly.GetExecutingAssembly().Location;
+            string sResult = Path.Combine(Path.GetDirectoryName(sSelf), "TestResult.xml");
+            string[] runnerArgs = { sSelf, "-domain=None", "-nothread", "-noshadow", "-nologo", "-labels", "-xml=" + sResult };
+            int iRet = NUnit.ConsoleRunner.Runner.Main(runnerArgs);
+            XmlElement results = null;
+            if (File.Exists(sResult))
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.Load(sResult);
+                results = doc.DocumentElement;
+            }
+            if (results != null)
+            {
+                int iFailed = int.Parse(results.GetAttribute("failures")) + int.Parse(results.GetAttribute("errors"));
+                Console.WriteLine("{0} passed, {1} failed", int.Parse(results.GetAttribute("total")) - iFailed, iFailed);
+            }
+            return iRet;
+        }
+    }
+}
