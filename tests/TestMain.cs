@@ -28,6 +28,8 @@ namespace QuranTafseer.Tests
                 int iFailed = int.Parse(results.GetAttribute("failures")) + int.Parse(results.GetAttribute("errors"));
                 Console.WriteLine("{0} passed, {1} failed", int.Parse(results.GetAttribute("total")) - iFailed, iFailed);
             }
+            // NUnit's console leaves a remoting listener thread running, so the process is ended here.
+            Environment.Exit(iRet);
             return iRet;
         }
     }
