@@ -190,6 +190,13 @@ namespace QuranTafseer.Tests
             Get<ToolStripTextBox>("txtAyaNots").Text = "206";
             Call("txtAyaNots_KeyPress", null, new KeyPressEventArgs('\r'));
             Assert.AreEqual("1160", Get<string>("igSerial"));
+            Set("miViewMode", 3);
+            Get<ToolStripTextBox>("txtSuraNo").Text = "112";
+            Get<ToolStripTextBox>("txtAyaNots").Text = "1";
+            Click("cmdQuickSearch_Click");
+            Assert.AreEqual(30, Get<int>("giParaNo"));
+            StringAssert.Contains("id='6236'", Page);
+
             KeyPressEventArgs letter = new KeyPressEventArgs('a');
             Call("txtSuraNo_KeyPress", null, letter);
             Assert.AreEqual('\0', letter.KeyChar);
@@ -221,6 +228,12 @@ namespace QuranTafseer.Tests
             Click("matchWholeWordTS_Click_1");
             Click("cmdSearch1_Click_1");
             Assert.AreEqual("Records 1-1 of 1", Text("lblRec1"));
+
+            Click("matchWholeWordTS_Click_1");
+            Get<ToolStripComboBox>("cmbLanguage1").Text = "Arabic";
+            Get<RichTextBox>("RTKeyb").Text = "الله";
+            Click("cmdSearch1_Click_1");
+            Assert.AreEqual("Records 1-3 of 3", Text("lblRec1"));
         }
 
         [Test]
@@ -238,6 +251,12 @@ namespace QuranTafseer.Tests
             Assert.AreEqual("1160", Get<string>("igSerial"));
             Click("TSPrevSajda_Click");
             Assert.AreEqual(1, Get<int>("giSajdaNo"));
+
+            // In para mode the sajda's para is found by comparing serials as text.
+            Set("miViewMode", 3);
+            Click("TSNextSajda_Click");
+            Assert.AreEqual(13, Get<int>("giParaNo"));
+            StringAssert.Contains("id='1722'", Page);
         }
 
         [Test]
