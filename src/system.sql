@@ -14,21 +14,15 @@ INSERT INTO FontDetail VALUES
   (5, 'Nafees Web Naskh', 12, 0),
   (6, 'Times New Roman', 12, 0);
 CREATE TABLE FontDetailDefault (id INTEGER, FontName TEXT, FontSize INTEGER, FontStyle INTEGER);
-INSERT INTO FontDetailDefault VALUES
-  (1, 'Nafees Tahreer Naskh v1.0', 12, 0),
-  (2, 'Times New Roman', 12, 0),
-  (3, 'noorehira', 18, 0),
-  (4, '_PDMS_Saleem_QuranFont', 12, 0),
-  (5, 'Nafees Web Naskh', 12, 0),
-  (6, 'Times New Roman', 12, 0);
+INSERT INTO FontDetailDefault SELECT * FROM FontDetail;
 CREATE TABLE ColorProfile (ProfileNo INTEGER, WBBackground TEXT, WBTransBG TEXT, WBTransEngBG TEXT, WBTafseerBG TEXT);
 INSERT INTO ColorProfile VALUES
-  (1, "'RGB(255,228,232)'", "'RGB(255,240,245)'", "'RGB(255,245,248)'", "'RGB(255,235,240)'"),
-  (2, "'RGB(226,245,226)'", "'RGB(240,255,240)'", "'RGB(245,255,245)'", "'RGB(232,248,232)'"),
-  (3, "'RGB(225,238,255)'", "'RGB(240,248,255)'", "'RGB(245,250,255)'", "'RGB(230,242,255)'"),
-  (4, "'RGB(255,250,215)'", "'RGB(255,255,235)'", "'RGB(255,255,240)'", "'RGB(255,248,220)'"),
-  (5, "'RGB(232,232,232)'", "'RGB(245,245,245)'", "'RGB(248,248,248)'", "'RGB(238,238,238)'"),
-  (11, "'RGB(255,255,255)'", "'RGB(255,255,255)'", "'RGB(255,255,255)'", "'RGB(255,255,255)'");
+  (1, '''RGB(255,228,232)''', '''RGB(255,240,245)''', '''RGB(255,245,248)''', '''RGB(255,235,240)'''),
+  (2, '''RGB(226,245,226)''', '''RGB(240,255,240)''', '''RGB(245,255,245)''', '''RGB(232,248,232)'''),
+  (3, '''RGB(225,238,255)''', '''RGB(240,248,255)''', '''RGB(245,250,255)''', '''RGB(230,242,255)'''),
+  (4, '''RGB(255,250,215)''', '''RGB(255,255,235)''', '''RGB(255,255,240)''', '''RGB(255,248,220)'''),
+  (5, '''RGB(232,232,232)''', '''RGB(245,245,245)''', '''RGB(248,248,248)''', '''RGB(238,238,238)'''),
+  (11, '''RGB(255,255,255)''', '''RGB(255,255,255)''', '''RGB(255,255,255)''', '''RGB(255,255,255)''');
 CREATE TABLE SuratDetails (SuratNo TEXT, SuratName TEXT, SuratName1 TEXT, Para INTEGER, Revelation INTEGER, Descent TEXT, SuratCount INTEGER);
 CREATE TABLE ParaSuraDetail (SuratNo TEXT, ParaNo INTEGER);
 INSERT INTO SuratDetails VALUES
