@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Xml;
 
 namespace QuranTafseer.Tests
@@ -9,6 +10,9 @@ namespace QuranTafseer.Tests
     // Application.StartupPath is this folder and the forms live on the main thread.
     static class TestMain
     {
+        [DllImport("libc")]
+        static extern void _exit(int iStatus);
+
         [STAThread]
         static int Main(string[] args)
         {
@@ -28,8 +32,10 @@ namespace QuranTafseer.Tests
                 int iFailed = int.Parse(results.GetAttribute("failures")) + int.Parse(results.GetAttribute("errors"));
                 Console.WriteLine("{0} passed, {1} failed", int.Parse(results.GetAttribute("total")) - iFailed, iFailed);
             }
-            // NUnit's console leaves a remoting listener thread running, so the process is ended here.
-            Environment.Exit(iRet);
+            // NUnit's console leaves a remoting listener thread running, and Mono's own shutdown
+            // now and then waits forever on its finalizer thread, so the process is ended here at once.
+            Console.Out.Flush();
+            _exit(iRet);
             return iRet;
         }
     }
