@@ -866,16 +866,16 @@ namespace WindowsApplication1
             // 
             // txtSuraNo
             // 
-            this.txtSuraNo.AutoSize = false;
             this.txtSuraNo.Name = "txtSuraNo";
             this.txtSuraNo.Size = new System.Drawing.Size(35, 25);
+            this.txtSuraNo.TextBox.MinimumSize = new System.Drawing.Size(35, 0);
             this.txtSuraNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSuraNo_KeyPress);
             // 
             // txtAyaNots
             // 
-            this.txtAyaNots.AutoSize = false;
             this.txtAyaNots.Name = "txtAyaNots";
             this.txtAyaNots.Size = new System.Drawing.Size(35, 25);
+            this.txtAyaNots.TextBox.MinimumSize = new System.Drawing.Size(35, 0);
             this.txtAyaNots.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAyaNots_KeyPress);
             // 
             // cmdQuickSearch

@@ -177,7 +177,9 @@ namespace QuranTafseer.Tests
         [Test]
         public void GoingToSuraAndAya()
         {
-            Start();
+            Start().Show();
+            Assert.GreaterOrEqual(Get<ToolStripTextBox>("txtSuraNo").Bounds.Width, 30);
+            Assert.GreaterOrEqual(Get<ToolStripTextBox>("txtAyaNots").Bounds.Width, 30);
             Get<ToolStripTextBox>("txtSuraNo").Text = "113";
             Get<ToolStripTextBox>("txtAyaNots").Text = "4";
             Click("cmdQuickSearch_Click");
