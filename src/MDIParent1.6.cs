@@ -1050,11 +1050,11 @@ namespace WindowsApplication1
                 try
                 {
                     // Pages hold 10 records and are numbered from 1. For example, moving back from
-                    // start 11 and end 20 gives start 1 and end 10.
+                    // start 21 and end 23 gives start 11 and end 20.
                     if (iStartPageRec - 10 >= 0)
                     {
                         iStartPageRec = iStartPageRec - 10;
-                        iEndPageRec = iEndPageRec - 10;
+                        iEndPageRec = iStartPageRec + 9;
                         ShowSearchResults();                      
 
                         // The page box is assumed to hold a number. If it doesn't, Convert throws
@@ -1092,8 +1092,8 @@ namespace WindowsApplication1
                 try
                 {
                     // Integer division takes the start to the last block of ten: 25 records give
-                    // 25/10*10+1 = 21, and the end is 25.
-                    iStartPageRec = Convert.ToInt32(((iSearchRecCount / 10) * 10 + 1));
+                    // 24/10*10+1 = 21, 20 records give 19/10*10+1 = 11, and the end is the count.
+                    iStartPageRec = Convert.ToInt32((((iSearchRecCount - 1) / 10) * 10 + 1));
                     iEndPageRec = iSearchRecCount;
                     ShowSearchResults();    
                     TSCmbPageNo.Text = TSCmbPageNo.Items.Count.ToString();

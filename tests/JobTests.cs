@@ -224,6 +224,18 @@ namespace QuranTafseer.Tests
             Click("cmdLast1_Click_1");
             Assert.AreEqual("Records 11-14 of 14", Text("lblRec1"));
 
+            Get<RichTextBox>("RTKeyb").Text = "I";
+            Click("cmdSearch1_Click_1");
+            Click("cmdLast1_Click_1");
+            Assert.AreEqual("Records 11-20 of 20", Text("lblRec1"));
+            Assert.AreEqual("2", Text("TSCmbPageNo"));
+            Get<RichTextBox>("RTKeyb").Text = "the";
+            Click("cmdSearch1_Click_1");
+            Click("cmdLast1_Click_1");
+            Assert.AreEqual("Records 21-23 of 23", Text("lblRec1"));
+            Click("cmdPrev1_Click_1");
+            Assert.AreEqual("Records 11-20 of 23", Text("lblRec1"));
+
             Get<RichTextBox>("RTKeyb").Text = "Him";
             Click("cmdSearch1_Click_1");
             Assert.AreEqual("Records 1-2 of 2", Text("lblRec1"));
