@@ -255,14 +255,14 @@ namespace WindowsApplication1
             return sHighLigted;
         }
         /// <summary>
-        /// Builds a clickable div that calls the host's Test method with surah and ayat, and labels
-        /// it "text(sura,aya)".
+        /// Builds a clickable div that calls the host's ShowBMDetail method with surah and ayat, and
+        /// labels it "text(sura,aya)".
         /// </summary>
         private string AddLink(string sSura, string sAya, string sDispText, string sClass)
         {
          
             string sLink="";
-            sLink += "<div class='Link " + sClass + " ' onclick=window.external.Test('"
+            sLink += "<div class='Link " + sClass + " ' onclick=window.external.ShowBMDetail('"
                             + sSura + "','" + sAya + "');>" + sDispText + "(" + sSura + "," + sAya + ")" + "</div>";
 
             return sLink;

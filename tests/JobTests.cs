@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NUnit.Framework;
 using WindowsApplication1;
@@ -372,6 +373,13 @@ namespace QuranTafseer.Tests
             Start();
             Call("TB_Selected", null, new TabControlEventArgs(Get<TabPage>("tabPage3"), 2, TabControlAction.Selected));
             Assert.AreEqual("موضوعات القرآن", Text("lblSubject1"));
+            // A subject link as the page builds it for 112:4, called by the name and values it gives.
+            Match link = Regex.Match((string)Call("AddLink", "112", "004", "", ""), @"window\.external\.(\w+)\('(\w+)','(\w+)'\);");
+            Get<TabControl>("TB").SelectedIndex = 2;
+            Call(link.Groups[1].Value, link.Groups[2].Value, link.Groups[3].Value);
+            Assert.AreEqual(0, Get<TabControl>("TB").SelectedIndex);
+            StringAssert.Contains("id='6225'", Page);
+            Assert.AreEqual("112:004", Get<string>("gsSurahAya"));
             Call("TB_Selected", null, new TabControlEventArgs(Get<TabPage>("tabPage4"), 3, TabControlAction.Selected));
             Assert.AreEqual("پارہ 1: الم", Text("lblAteeq1"));
             Call("ShowParaNamesAteeq", "30");
