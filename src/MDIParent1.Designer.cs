@@ -1416,6 +1416,7 @@ namespace WindowsApplication1
             // notifyIcon1
             // 
             this.notifyIcon1.ContextMenuStrip = this.contextMenuStrip2;
+            this.notifyIcon1.Icon = this.Icon;
             this.notifyIcon1.Text = "Quran With Tafseer";
             this.notifyIcon1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseDoubleClick);
             // 

@@ -368,6 +368,17 @@ namespace QuranTafseer.Tests
         }
 
         [Test]
+        public void RestoringFromTheTray()
+        {
+            Start().Show();
+            frm.Hide();
+            NotifyIcon notifyIcon1 = Get<NotifyIcon>("notifyIcon1");
+            notifyIcon1.ContextMenuStrip.Items["openToolStripMenuItem"].PerformClick();
+            Assert.IsTrue(frm.Visible);
+            Assert.IsNotNull(notifyIcon1.Icon);
+        }
+
+        [Test]
         public void SubjectsAndAteeqTabs()
         {
             Start();
