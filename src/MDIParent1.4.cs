@@ -584,10 +584,11 @@ namespace WindowsApplication1
             {
                 if (miViewMode == 2)
                 {
-                    if (Convert.ToInt32(igSerial) < 6236)
+                    if (Convert.ToInt32(igSerial) + miAyaCount <= 6236)
                     {
                         // Moving forward by miAyaCount keeps pages aligned to the same offset;
-                        // 0001 with a count of 10 goes to 0011, then to 0021. The new serial is
+                        // 0001 with a count of 10 goes to 0011, then to 0021. A page that would
+                        // start past serial 6236, the last verse, is not moved to. The new serial is
                         // padded back to four digits because the range filter compares strings.
                         int iNextSerial = Convert.ToInt32(igSerial) + miAyaCount;
                         igSerial = iNextSerial.ToString("0000");
@@ -645,12 +646,11 @@ namespace WindowsApplication1
         {
             try
             {
-                // Going back is guarded only by serial > 1, so stepping back from a serial below
-                // miAyaCount + 1 makes the result zero or negative. Such a value is still padded
-                // and used as the range start.
+                // Going back from a serial below miAyaCount + 1 stops at serial 1, so the range
+                // start never drops to zero or below.
                 if (miViewMode == 2 && Convert.ToInt32(igSerial) > 1)
                 {
-                    int iPrevSerial = Convert.ToInt32(igSerial) - miAyaCount;
+                    int iPrevSerial = Math.Max(Convert.ToInt32(igSerial) - miAyaCount, 1);
                     igSerial = iPrevSerial.ToString("0000");
                     ShowTextOnRTFFixedAyat();
                     ShowSuratDetailFromSerial();

@@ -578,9 +578,9 @@ namespace WindowsApplication1
             }
             private void ShowSearchResults()
             {
-                // The empty check runs before the trim. The trimmed text is then written back into
-                // the box.
-                if (string.IsNullOrEmpty(RTKeyb.Text))
+                // The empty check runs on the trimmed text, so text of only spaces counts as empty.
+                // The trimmed text is then written back into the box.
+                if (string.IsNullOrEmpty(RTKeyb.Text.Trim()))
                 {
                     MessageBox.Show("Please Enter some Text.", "Quran With Search");
                     return;
@@ -896,6 +896,7 @@ namespace WindowsApplication1
                 Rectangle rect = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
                 Brush br = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.FromArgb(255, 248, 224), Color.LightPink, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
                 e.Graphics.FillRectangle(br, rect);
+                br.Dispose();
             }
 
             private void grpBM_Enter(object sender, EventArgs e)
@@ -908,6 +909,7 @@ namespace WindowsApplication1
                 Rectangle rect = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
                 Brush br = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.FromArgb(255, 248, 224), Color.LightPink, System.Drawing.Drawing2D.LinearGradientMode.Vertical);
                 e.Graphics.FillRectangle(br, rect);
+                br.Dispose();
             }
 
             private void lblSubject_Paint(object sender, PaintEventArgs e)
@@ -936,6 +938,7 @@ namespace WindowsApplication1
                 Rectangle rect = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
                 Brush br = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.FromArgb(255, 248, 224), Color.LightPink, System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
                 e.Graphics.FillRectangle(br, rect);
+                br.Dispose();
             }
 
             private void txtAyaNo_KeyPress(object sender, KeyPressEventArgs e)
@@ -1072,7 +1075,7 @@ namespace WindowsApplication1
                 {
                     // With 25 records, moving on from start 1 gives start 11 and end 20. From
                     // there it gives start 21 and end 30, which is clamped to 25.
-                    if (iStartPageRec + 10 < iSearchRecCount)
+                    if (iStartPageRec + 10 <= iSearchRecCount)
                     {
                         iStartPageRec = iStartPageRec + 10;
                         iEndPageRec = iEndPageRec + 10;

@@ -37,7 +37,11 @@ namespace WindowsApplication1
         private void lblSpliter_MouseUp_1(object sender, MouseEventArgs e)
         {
             bDrag = false;
-            UpdateIndexDimensions();
+            try
+            {
+                UpdateIndexDimensions();
+            }
+            catch { }
         }
         private void lblSpliterSubjects_MouseDown_1(object sender, MouseEventArgs e)
         {
@@ -152,7 +156,7 @@ namespace WindowsApplication1
         {
             if (e.KeyChar == '\r')//enter key
             {
-                ShowQuickSearch();
+                cmdQuickSearch_Click(sender, e);
                 return;
             }
 

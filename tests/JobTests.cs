@@ -71,6 +71,14 @@ namespace QuranTafseer.Tests
             StringAssert.DoesNotContain("id='0005'", Page);
             Click("tsFirst_Click");
             StringAssert.Contains("id='0001'", Page);
+            Set("igSerial", "0003");
+            Click("tsFirst_Click");
+            Assert.AreEqual("0001", Get<string>("igSerial"));
+            Set("igSerial", "6230");
+            Click("tsLast_Click");
+            Click("tsLast_Click");
+            Assert.AreEqual("6235", Get<string>("igSerial"));
+            StringAssert.Contains("id='6236'", Page);
 
             Set("miViewMode", 1);
             Set("giSuraNo", "113");
