@@ -199,14 +199,15 @@ namespace WindowsApplication1
         {
             try
             {                           
-                // mBoolOK is set only after every update returns. If any update throws, the form
-                // stays open and mBoolOK keeps its earlier value.
+                // mBoolOK is set only after every update returns. If any update throws, its error
+                // is shown, the form stays open and mBoolOK keeps its earlier value.
                 UpdateInDB();                
                 mBoolOK = true;
                 Close();
             }
             catch(Exception ex)
             {                
+                MessageBox.Show(ex.Message, "Quran With Tafseer");
             }
 
         }
@@ -423,6 +424,7 @@ namespace WindowsApplication1
                                             System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
 
             e.Graphics.FillRectangle(bkBrush, rBackGround);
+            bkBrush.Dispose();
 
         }
 
