@@ -625,10 +625,8 @@ namespace WindowsApplication1
                         else if(i==46)
                         {
                             RTKeyb.Select();
-                            // Backspace is followed by Delete, so the characters on both sides of
-                            // the caret are removed.
+                            // Backspace removes the one character before the caret.
                             SendKeys.Send("{BACKSPACE}");
-                            SendKeys.Send("{del}");
                         }
                         else if (i == 47)
                         {
@@ -1215,9 +1213,9 @@ namespace WindowsApplication1
                 // Fill with a DataSet and no table name puts the rows in a table named "Table".
                 MyOleDbCmd.Fill(dS);
                 MyOleDbConn.Close();
-                // This writes the loaded rows as XML to a fixed path at the drive root. It throws
-                // if that location is not writable.
-                dS.WriteXml("C:\\data.txt");
+                // This writes the loaded rows as XML to data.txt in the program's folder, beside
+                // system.dat.
+                dS.WriteXml(Path.Combine(Application.StartupPath, "data.txt"));
         }
         #endregion
     }

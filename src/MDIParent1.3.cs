@@ -32,10 +32,10 @@ namespace WindowsApplication1
         }
         public void InsertImageIntoRtb(System.Windows.Forms.RichTextBox rtb, String imgPath)
         {
-            // The Bitmap is not disposed here, so the image file stays locked for as long as the
-            // bitmap lives.
+            // The Bitmap is disposed once it has been pasted, so the image file is not kept locked.
             System.Drawing.Bitmap img = new System.Drawing.Bitmap(imgPath);
             InsertImageIntoRtb(rtb, img);
+            img.Dispose();
         }
         private void LoadTreeView1()
         {
@@ -638,7 +638,7 @@ namespace WindowsApplication1
             sScript = sScript + @".QuranText{float: right; text-align:right;font-family:" + fontArabicText.Name + ";font-style:" + fontArabicText.Style +";font-size:" + fontArabicText.Size + "pt; }";
             sScript = sScript + @".UrduTrans{text-align:right;margin-bottom:2px; /*border:1px  ; height:0px; position:relative;*/ background-color:#FFFFFF;font-family:" + fontUrduText.Name + ";font-style:" + fontUrduText.Style +";font-size:" + fontUrduText.Size + "pt;/*margin-bottom:2px;*/}";
             sScript = sScript + @".text_line { clear:both; margin-bottom:2px; }";
-            sScript = sScript + @".EnglishTrans{text-align:left;background-color:" + sWBTransEngBG + "; */font-family:" + fontEnglishText.Name + ";font-style:" + fontEnglishText.Style + ";font-size:" + fontEnglishText.Size + "pt; margin-bottom:2px;}";
+            sScript = sScript + @".EnglishTrans{text-align:left;background-color:" + sWBTransEngBG + "; font-family:" + fontEnglishText.Name + ";font-style:" + fontEnglishText.Style + ";font-size:" + fontEnglishText.Size + "pt; margin-bottom:2px;}";
             sScript = sScript + @".Line{   text-align:CENTER;  font-family:Times New Roman;font-style:normal;font-size:10pt;margin-bottom:2px;} .suraName {font-weight: REGULAR ;font-family:_PDMS_Saleem_QuranFont; padding-bottom: 5px; font-size: 20pt; height: 20px; background: url(file:///" + System.Windows.Forms.Application.StartupPath + "/images/bg.png) no-repeat center center;}";
             sScript = sScript + ".Link{\t\tfloat:left ; color:#0000FF; font-family:Times New Roman;font-size:10pt; \tfont-style:normal; \tcursor:pointer; /* width:30px;*/}";
             sScript = sScript + ".BookmarkLink{float: right;  text-align:right; color:#0000FF; font-family:Times New Roman;font-size:8pt; \tfont-style:normal; \tcursor:pointer; /* width:30px;*/}";

@@ -454,6 +454,7 @@ namespace WindowsApplication1
                         // names must match the assembly's default namespace and the file names.
                         Stream manifestResourceStream = GetType().Assembly.GetManifestResourceStream("WindowsApplication1.dataUsmani.txt");
                         dSSubjects.ReadXml(manifestResourceStream);
+                        manifestResourceStream.Close();
                         LoadUsmaniSubjects();
                         toolStripProgressBar1.Visible = false;
                     }
@@ -480,6 +481,7 @@ namespace WindowsApplication1
                         Stream manifestResourceStream = GetType().Assembly.GetManifestResourceStream("WindowsApplication1.dataAteeq.txt");
                         toolStripProgressBar1.Value = 2;
                         dSAteeq.ReadXml(manifestResourceStream);
+                        manifestResourceStream.Close();
                         toolStripProgressBar1.Value = 3;
                         LoadParaTreeViewAteeq();
                         toolStripProgressBar1.Value = 4;

@@ -893,11 +893,8 @@ namespace WindowsApplication1
                       else if (currIndex == 40)
                       {
                           RTKeyb.Select();
+                          // Backspace removes the one character before the caret.
                           SendKeys.Send("{BACKSPACE}");
-                          // Backspace removes the character before the caret and Delete removes
-                          // the one after it, so one press can remove two characters when the
-                          // caret is not at the end.
-                          SendKeys.Send("{del}");
                       }
                       else if (currIndex == 41)
                       {
