@@ -209,8 +209,8 @@ namespace WindowsApplication1
 "	font-size:" + fontArabicText.Size + "pt;" +
 "}" +
 ".BookmarkLink" +"{" +
-"  text-align:right; /*color:#0000FF*/; font-family:" + fontSuraIndex.Name + ";" + //ch 20
-"font-size:" + fontSuraIndex.Size + "pt;" +  //ch 21
+"  text-align:right; /*color:#0000FF*/; font-family:" + fontSuraIndex.Name + ";" +
+"font-size:" + fontSuraIndex.Size + "pt;" +
 "	font-style:normal;" +
 "	cursor:pointer;" +
 " /* width:30px;*/"+
@@ -314,8 +314,8 @@ namespace WindowsApplication1
 "	font-size:" + fontArabicText.Size + "pt;" +
 "}" +
 ".BookmarkLink" +"{" +
-"  text-align:right; /*color:#0000FF*/; font-family:" + fontSuraIndex.Name + ";" + //ch 20
-"font-size:" + fontSuraIndex.Size + "pt;" +  //ch 21
+"  text-align:right; /*color:#0000FF*/; font-family:" + fontSuraIndex.Name + ";" +
+"font-size:" + fontSuraIndex.Size + "pt;" +
 "	font-style:normal;" +
 "	cursor:pointer;" +
 " /* width:30px;*/"+
@@ -420,8 +420,8 @@ namespace WindowsApplication1
 "	font-size:" + fontArabicText.Size + "pt;" +
 "}" +
 ".BookmarkLink" +"{" +
-"  text-align:right; /*color:#0000FF*/; font-family:" + fontSuraIndex.Name + ";" + //ch 20
-"font-size:" + fontSuraIndex.Size + "pt;" +  //ch 21
+"  text-align:right; /*color:#0000FF*/; font-family:" + fontSuraIndex.Name + ";" +
+"font-size:" + fontSuraIndex.Size + "pt;" +
 "	font-style:normal;" +
 "	cursor:pointer;" +
 " /* width:30px;*/"+
@@ -471,8 +471,8 @@ namespace WindowsApplication1
                 bLoadMDI = false;
                 // These handlers are attached once here. Pages loaded before this point do not
                 // raise them.
-                WB.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(WB_DocumentCompleted); //ch 35              
-                WBSearch.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(WBSearch_DocumentCompleted);//ch 59   
+                WB.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(WB_DocumentCompleted);
+                WBSearch.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(WBSearch_DocumentCompleted);
                 WBParaAteeq.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(WBParaAteeq_DocumentCompleted);
 
                 TB2.Visible = true;
@@ -506,7 +506,6 @@ namespace WindowsApplication1
             int ileft = (grpSearch.Width - grp1.Width) / 2;           
             grp1.Left = ileft;
             grp1.Top = grpSearch.Top;
-            ///ch 38
             grp1.BackColor = Color.FromArgb(255, 248, 224);
             grp1.FlatStyle = FlatStyle.Flat;
             int i1 = 0;
@@ -517,7 +516,6 @@ namespace WindowsApplication1
             {
                 tbArray1[k] = new Button();
                 tbArray1[k].Text = GetButtonTextArabic(k);
-                ///ch 38
                 tbArray1[k].BackColor = System.Drawing.Color.AliceBlue;
                 tbArray1[k].FlatAppearance.BorderSize = 1;
                 tbArray1[k].FlatAppearance.MouseDownBackColor = Color.LightSteelBlue;
@@ -845,7 +843,7 @@ namespace WindowsApplication1
 
         #endregion
 
-        private void WB_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e) //ch 36
+        private void WB_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
             // Each load replaces WB.Document, so the mouse handler has to be attached again on
             // every completed document.
@@ -1078,7 +1076,7 @@ namespace WindowsApplication1
                 dS.ReadXml(dataStream);
                 return;
             }
-            System.Data.DataTable dT = new System.Data.DataTable("Data");//ch 11
+            System.Data.DataTable dT = new System.Data.DataTable("Data");
             System.Data.DataColumn dCol = null;
             //----------------------------------
            
