@@ -271,7 +271,7 @@ namespace WindowsApplication1
                 if (bTransAbdullah == true)
                 {
                     
-                    ShowTransAbullah(dRow["TransAbdullah"].ToString(), dRow["ayatno"].ToString(), dRow["SuratNo"].ToString(), dRow["serial"].ToString());
+                    ShowTransAbdullah(dRow["TransAbdullah"].ToString(), dRow["ayatno"].ToString(), dRow["SuratNo"].ToString(), dRow["serial"].ToString());
                 }
                 if (bTransTaqi == true)
                 {
@@ -642,7 +642,7 @@ namespace WindowsApplication1
             tsLastClick();
         }
 
-        private void TSFirstClcik()
+        private void TSFirstClick()
         {
             try
             {
@@ -684,14 +684,14 @@ namespace WindowsApplication1
 
         private void tsFirst1_Click(object sender, EventArgs e)
         {
-            TSFirstClcik();
+            TSFirstClick();
         }
 
         private void tsFirst_Click(object sender, EventArgs e)
         {
             try
             {
-                TSFirstClcik();
+                TSFirstClick();
             }
             catch
             {
@@ -776,7 +776,7 @@ namespace WindowsApplication1
 
             DataView dv = GetData(sQuery1);
             // Only the first matching row is read. If none match, sTextType still holds the column
-            // name, and its length is what gets stored in gsAyatCount.
+            // name, and its length is what gets stored in gsAyatTextLength.
             foreach (DataRowView dr in dv)
             {
                 sTextType = dr[sTextType].ToString ();
@@ -787,7 +787,7 @@ namespace WindowsApplication1
             dv.Dispose();
 
 
-            gsAyatCount = sTextType.Length.ToString();
+            gsAyatTextLength = sTextType.Length.ToString();
 
             int i;
             int j;

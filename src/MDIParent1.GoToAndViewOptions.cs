@@ -28,7 +28,7 @@ namespace WindowsApplication1
             oComdlookup.Parameters.AddWithValue("@field5", this.WBPara.Width);
             oComdlookup.Parameters.AddWithValue("@field6", this.TB2.Left);
             oComdlookup.Parameters.AddWithValue("@field7", this.lblSpliter.Left);
-            oComdlookup.Parameters.AddWithValue("@field8", gsScreeSize);
+            oComdlookup.Parameters.AddWithValue("@field8", gsScreenSize);
 
             oComdlookup.ExecuteNonQuery();
             oConn1.Close();
@@ -260,10 +260,10 @@ namespace WindowsApplication1
                 }
             }
             dt.Dispose();
-            // The text length, kept as a string, is what test() receives. "0" means no row matched
-            // or the text was empty.
-            gsAyatCount = sContent.Length.ToString();
-            if (gsAyatCount == "0")
+            // The text length, kept as a string, is what ShowAya() receives. "0" means no row
+            // matched or the text was empty.
+            gsAyatTextLength = sContent.Length.ToString();
+            if (gsAyatTextLength == "0")
             {
                 MessageBox.Show("Invalid Input.", "Quran With Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -271,7 +271,7 @@ namespace WindowsApplication1
             else
             {
                 bSearch4WB = true;
-                test(suratno, ayatno, gsAyatCount);
+                ShowAya(suratno, ayatno, gsAyatTextLength);
             }
         }
 
@@ -475,7 +475,7 @@ namespace WindowsApplication1
                 UpdateTranslatorTafseer("TafseerKaseer", this.chkIbneKaseer.Checked);
                 this.TSKaseerEng();
                 UpdateTranslatorTafseer("TafseerkaseerEng", this.chkIbneKaseerEng.Checked);
-                this.TSTafseerJuanaClick();
+                this.TSTafseerJunagarhiClick();
                 UpdateTranslatorTafseer("TafseerSalahuddin", this.chkSalahuddin.Checked);
                 this.TSUsmaniClick();
                 UpdateTranslatorTafseer("TafseerUsmani", this.chkUsmani.Checked);

@@ -882,12 +882,12 @@ namespace WindowsApplication1
                         sOldBracket = gsSurahAya + "﴿";
 
                     // The search starts from a range made from the current selection. On a match,
-                    // the start moves back gsAyatCount + 3 characters so the text before the
+                    // the start moves back gsAyatTextLength + 3 characters so the text before the
                     // bracket is selected too; for example, "12" moves it back 15. Convert.ToInt32
-                    // throws if gsAyatCount is not numeric.
+                    // throws if gsAyatTextLength is not numeric.
                     if (range != null && range.findText(sOldBracket, sOldBracket.Length, 0)) 
                     {
-                        range.moveStart("character", -1 * (Convert.ToInt32(gsAyatCount) + 3));                       
+                        range.moveStart("character", -1 * (Convert.ToInt32(gsAyatTextLength) + 3));                       
                         range.select();
                     }
                 }

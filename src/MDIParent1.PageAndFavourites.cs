@@ -223,7 +223,7 @@ namespace WindowsApplication1
                 string sContent = GetFieldFromData("Select " + sField + " from data where suratno='" + EscapeQuotes(sSurahNo) + "' and ayatno='" + EscapeQuotes(sAyaNo) + "'", sField);
                 if (sField == "ArabicSimple" && sAyaNo == "001" && sSurahNo != "001" && sSurahNo != "009")
                     sContent = sContent.Substring(38);
-                test(sSurahNo, sAyaNo, sContent.Length.ToString());
+                ShowAya(sSurahNo, sAyaNo, sContent.Length.ToString());
             }
             catch
             { }
@@ -323,7 +323,7 @@ namespace WindowsApplication1
      return gsHTMLPage;
     }
  
-        public void ShowTransAbullah(string sEngText, string sAyatNo, string sSuratNo, string sSerialNo)
+        public void ShowTransAbdullah(string sEngText, string sAyatNo, string sSuratNo, string sSerialNo)
          {
              gsHTMLPage = gsHTMLPage + " <div id='" + sSerialNo + "' class='text_line'></div>";
              gsHTMLPage = gsHTMLPage + " <div  id='" + sSerialNo + "' class='EnglishTrans'>\u200E[<font color='#FF0000'>Abdullah Yousuf Ali</font>]\u200E " + sEngText + "\u200E</div>";
@@ -575,7 +575,7 @@ namespace WindowsApplication1
                 }
                 if (bTransAbdullah == true)
                 {
-                    ShowTransAbullah(row["TransAbdullah"].ToString(), row["ayatno"].ToString(), row["SuratNo"].ToString(), row["serial"].ToString());
+                    ShowTransAbdullah(row["TransAbdullah"].ToString(), row["ayatno"].ToString(), row["SuratNo"].ToString(), row["serial"].ToString());
                 }
                 if (bTransTaqi == true)
                 {

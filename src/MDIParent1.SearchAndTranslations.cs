@@ -146,7 +146,7 @@ namespace WindowsApplication1
                     else
                     {
                         if (cmbLanguage1.Text == "Arabic")
-                            sText = HighligtSearchText(DR["arabictext"].ToString());
+                            sText = HighlightSearchText(DR["arabictext"].ToString());
                         else
                             sText = DR["arabictext"].ToString();
                         sVerse = " <div  class='QuranText'>" + sText + "</div>";
@@ -161,26 +161,26 @@ namespace WindowsApplication1
 
                     // The onclick value is unquoted, so the script text must contain no spaces.
                     // The surah and ayat values come from the row and are inserted as they are.
-                    gsHTMLPage = gsHTMLPage + " <div class='BookmarkLink' onclick=window.external.Test('" + DR["SuratNo"].ToString() + "','" + DR["ayatno"].ToString() + "','" + sChar + "');> <img border='0' src='file:///" + Application.StartupPath + "/images/bk.gif' width='16' height='16' title='Show this Aya in the Viewer'></div> ";
+                    gsHTMLPage = gsHTMLPage + " <div class='BookmarkLink' onclick=window.external.ShowAya('" + DR["SuratNo"].ToString() + "','" + DR["ayatno"].ToString() + "','" + sChar + "');> <img border='0' src='file:///" + Application.StartupPath + "/images/bk.gif' width='16' height='16' title='Show this Aya in the Viewer'></div> ";
                     gsHTMLPage += " <div  class='text_line'></div>";
 
                     // Only the translation or commentary being searched is appended under each
                     // verse, with the matches highlighted.
                     if (cmbLanguage1.Text == "Trans Jalandhari")
                     {
-                        sText = HighligtSearchText(DR["Field2"].ToString());
+                        sText = HighlightSearchText(DR["Field2"].ToString());
                         sVerse = " <div  class='UrduTrans'> [<font color='#FF0000'>جالندھری</font>] " + sText + "</div>";
                         gsHTMLPage += sVerse;
                     }
                     else if (cmbLanguage1.Text == "Trans Mahmoodul Hasan")
                     {
-                        sText = HighligtSearchText(DR["TransMahmood"].ToString());
+                        sText = HighlightSearchText(DR["TransMahmood"].ToString());
                         sVerse = " <div  class='UrduTrans'> [<font color='#FF0000'>محمودالحسن</font>] " + sText + "</div>";
                         gsHTMLPage += sVerse;
                     }
                     else if (cmbLanguage1.Text == "Trans JunaGarhi")
                     {
-                        sText = HighligtSearchText(DR["TransJunaGarhi"].ToString());
+                        sText = HighlightSearchText(DR["TransJunaGarhi"].ToString());
                         sVerse = " <div  class='UrduTrans'> [<font color='#FF0000'>جوناگڑھی</font>] " + sText + "</div>";
                         gsHTMLPage += sVerse;
                     }
@@ -188,38 +188,38 @@ namespace WindowsApplication1
 
                     else if (cmbLanguage1.Text == "Tafseer Ibne Kaseer")
                     {
-                        sText = HighligtSearchText(DR["TafsirKasir"].ToString());
+                        sText = HighlightSearchText(DR["TafsirKasir"].ToString());
                         sVerse = " <div  class='dhtmlgoodies_answer'> [<font color='#FF0000'>تفسیر ابن كثیر</font>] " + sText + "</div>";
                         gsHTMLPage += sVerse;
                     }
                     else if (cmbLanguage1.Text == "Tafseer Usmani")
                     {
-                        sText = HighligtSearchText(DR["TafsirUsmani"].ToString());
+                        sText = HighlightSearchText(DR["TafsirUsmani"].ToString());
                         sVerse = " <div  class='dhtmlgoodies_answer'> [<font color='#FF0000'>تفسیر عثمانی</font>] " + sText + "</div>";
                         gsHTMLPage += sVerse;
                     }
                     else if (cmbLanguage1.Text == "Tafseer Salahuddin")
                     {
-                        sText = HighligtSearchText(DR["TafsirMakki"].ToString());
+                        sText = HighlightSearchText(DR["TafsirMakki"].ToString());
                         sVerse = " <div  class='dhtmlgoodies_answer'> [<font color='#FF0000'>تفسیر صلاح الدین</font>] " + sText + "</div>";
                         gsHTMLPage += sVerse;
                     }
 
                     else if (cmbLanguage1.Text == "Trans Taqi Usmani")
                     {
-                        sText = HighligtSearchText(DR["TransTaqiusmani"].ToString());
+                        sText = HighlightSearchText(DR["TransTaqiusmani"].ToString());
                         sVerse = " <div  class='EnglishTrans'>‎ [<font color='#FF0000'>Taqi Usmani</font>]" + sText + "‎</div>";
                         gsHTMLPage += sVerse;
                     }
                     else if (cmbLanguage1.Text == "Trans Yusuf Ali")
                     {
-                        sText = HighligtSearchText(DR["TransAbdullah"].ToString());
+                        sText = HighlightSearchText(DR["TransAbdullah"].ToString());
                         sVerse = " <div  class='EnglishTrans'>‎[<font color='#FF0000'>Abdullah Yousuf Ali</font>]" + sText + "‎</div>";
                         gsHTMLPage += sVerse;
                     }
                     else if (cmbLanguage1.Text == "Tafseer Ibne Kaseer (Eng)")
                     {
-                        sText = HighligtSearchText(DR["TafsirKasirEng"].ToString());
+                        sText = HighlightSearchText(DR["TafsirKasirEng"].ToString());
                         sVerse = " <div  class='EnglishTrans'>‎[<font color='#FF0000'>Tafseer Ibne Kaseer</font>]" + sText + "‎</div>";
                         gsHTMLPage += sVerse;
                     }
@@ -244,7 +244,7 @@ namespace WindowsApplication1
         /// Replacement is an exact, case-sensitive ordinal match on the raw box text. An empty box
         /// makes Replace throw, and a null sText throws too.
         /// </summary>
-        public string HighligtSearchText(string sText)
+        public string HighlightSearchText(string sText)
         {
 
             // The inserted text is the raw box text, not escaped for HTML, so it shows exactly as
@@ -314,22 +314,22 @@ namespace WindowsApplication1
         /// Page script calls this with a number as text. A value that is not numeric is ignored
         /// silently.
         /// </summary>
-        public void ShowAboutNames(string message, string sDesc, string sDesc1)
+        public void ShowAboutNames(string sAboutId, string sDesc, string sDesc1)
         {
             try
             {
-                ShowAboutHtml(Convert.ToInt32(message));
+                ShowAboutHtml(Convert.ToInt32(sAboutId));
             }
             catch
             {
             }
         }
         /// <summary>
-        /// Entry point from page links: message is the surah, sDesc the ayat (it may be empty), and
-        /// sDesc1 the ayat count. What is shown depends on miViewMode: 1 for a whole surah, 2 for a
-        /// fixed ayat, 3 for a part.
+        /// Entry point from page links: sSuraNo is the surah, sSuraAya the ayat (it may be empty),
+        /// and sAyatTextLength the length of its text. What is shown depends on miViewMode: 1 for a
+        /// whole surah, 2 for a fixed ayat, 3 for a part.
         /// </summary>
-        public void test(string message, string sDesc, string sDesc1)
+        public void ShowAya(string sSuraNo, string sSuraAya, string sAyatTextLength)
         {
             try
             {
@@ -337,11 +337,9 @@ namespace WindowsApplication1
                 // stays true.
                 bSearch4WB = true;
                 bSearch = true;
-                string sSuraNo = message;
-                string sSuraAya = sDesc;
                 GetSerialNo4Search(sSuraNo, sSuraAya);
-                gsSurahAya = message + ":" + sDesc;
-                gsAyatCount = sDesc1;
+                gsSurahAya = sSuraNo + ":" + sSuraAya;
+                gsAyatTextLength = sAyatTextLength;
                 sCondition = "SuratNo ='" + EscapeQuotes(sSuraNo) + "'";
                 TB.SelectedIndex = 0;
                 giSuraNo = sSuraNo;
@@ -900,7 +898,7 @@ namespace WindowsApplication1
         {
         }
 
-        private void TSTafseerJuanaClick()
+        private void TSTafseerJunagarhiClick()
         {
 
             if (chkSalahuddin.Checked)

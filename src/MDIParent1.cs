@@ -29,7 +29,7 @@ namespace WindowsApplication1
       private string igSerial = "0001";
       private string igSerial4Search = "0001";
       private string gsSurahAya = "";
-      private string gsAyatCount = "";
+      private string gsAyatTextLength = "";
       private  DataSet dS = new DataSet();
       private  string sDBType = "XML";
       private  DataSet dSSubjects = new DataSet();
@@ -40,7 +40,7 @@ namespace WindowsApplication1
       private int  iEndPageRec = 10;
       private bool bRTL = true;
       private int miAyaCount = 1;
-      private string gsScreeSize = "";
+      private string gsScreenSize = "";
       private int miViewMode = 2; // By Default showview is in FIXED Aya
       private string gsCurrentSurano = "";
       private string gsCurrentParano = "";
@@ -473,7 +473,7 @@ namespace WindowsApplication1
           DataSet dsTemp = GetDS(strSQL);
           foreach (DataRow row in dsTemp.Tables[0].Rows)
           {
-              gsScreeSize = System.Windows.Forms.SystemInformation.PrimaryMonitorSize + "";
+              gsScreenSize = System.Windows.Forms.SystemInformation.PrimaryMonitorSize + "";
               // The row is chosen by comparing text. PrimaryMonitorSize prints as, for example,
               // "{Width=1366, Height=768}", so ScreenSize must be stored in exactly that form.
               // With no match the computed widths stay; with several matches the last one wins.
