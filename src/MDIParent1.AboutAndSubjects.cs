@@ -1096,7 +1096,7 @@ namespace WindowsApplication1
                 {
                     // Integer division takes the start to the last block of ten: 25 records give
                     // 24/10*10+1 = 21, 20 records give 19/10*10+1 = 11, and the end is the count.
-                    iStartPageRec = Convert.ToInt32((((iSearchRecCount - 1) / 10) * 10 + 1));
+                    iStartPageRec = ((iSearchRecCount - 1) / 10) * 10 + 1;
                     iEndPageRec = iSearchRecCount;
                     ShowSearchResults();    
                     TSCmbPageNo.Text = TSCmbPageNo.Items.Count.ToString();
